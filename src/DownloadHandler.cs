@@ -26,7 +26,7 @@ namespace ELVENEX.Options.Common
                 {
                     // Percentage of TotalSize already received, rounded to one decimal place; 512
                     // of 2048 bytes gives 25.0.
-                    return Math.Round((double)DownloadSize / (double)TotalSize * 100.0, 1);
+                    return Math.Round((double)DownloadSize / TotalSize * 100.0, 1);
                 }
                 else
                 {
